@@ -1,0 +1,13 @@
+using CommonsModels.Genericos;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CommonsModels.Alejandria
+{
+    /// <summary>
+    /// Concrete entity that adds nothing to PersonaParentescoPattern.
+    /// </summary>
+    public class PersonaParentesco : PersonaParentescoPattern
+    {
+    }
+}
