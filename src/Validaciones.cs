@@ -29,7 +29,7 @@ namespace CommonsModels
         /// or a comma; "-12,5" passes, "1234567890" fails.
         /// </summary>
         public const string regDecimal = @"^-?[0-9]{1,9}([\.\,][0-9]{1,3})?$";
-        public const string regUrl = @"^(https?:\/\/)?([\da-z\.-]+)\.([a-z\.]{2,6})([\/\w \?=.-]*)*\/?$";
+        public const string regUrl = @"^(https?:\/\/)?([\da-z\.-]+)\.([a-z\.]{2,6})([\/\w \?=.-]*)\/?$";
         public const string regEmail = @"^(?(\"")(\""[^\""]+?\""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9]{2,17}))$";
 
         public Validaciones()
@@ -171,9 +171,6 @@ namespace CommonsModels
                     // A first character that is neither digit nor letter leaves ok false.
                     if (Char.IsLetter(Valor[0]))//puede ser NIE o CIF
                     {
-                        // The uppercase test here accepts lowercase x, y or z, but
-                        // fcnVerificarFormatoNIE compares case-sensitively, so those still fail
-                        // overall.
                         if (Valor[0].ToString().ToUpper() == "X" || Valor[0].ToString().ToUpper() == "Y" || Valor[0].ToString().ToUpper() == "Z") //NIE
                         {
                             if (fcnVerificarFormatoNIE(Valor))
@@ -260,7 +257,7 @@ namespace CommonsModels
         {
             if (Valor != null)
             {
-                Regex r = new Regex(regEmail);
+                Regex r = new Regex(regEmail, RegexOptions.IgnoreCase);
                 return r.IsMatch(Valor);
             }
             else
@@ -363,7 +360,7 @@ namespace CommonsModels
 
             /////////////////////////////////////// ALGORITMO ////////////////////////////////////////
 
-            for (int i = 0; i < tRealTarjeta; i += 2)
+            for (int i = tRealTarjeta % 2; i < tRealTarjeta; i += 2)
             {
                 // Doubling a digit gives at most 18, so two characters at most and the digit sum
                 // stays one digit; 7 doubles to 14, which becomes 1+4 = 5.
@@ -377,7 +374,7 @@ namespace CommonsModels
 
                 suma += calculo;
             }
-            for (int i = 1; i < tRealTarjeta; i += 2)
+            for (int i = (tRealTarjeta + 1) % 2; i < tRealTarjeta; i += 2)
                 suma += tarjeta[i] - '0';
 
             if ((suma % 10) == 0) return true;
@@ -649,7 +646,7 @@ namespace CommonsModels
             bool ok = true;
             if (Char.IsLetter(NIE[0])) //existe letra al inicio
             {
-                if (NIE[0] == 'X' || NIE[0] == 'Y' || NIE[0] == 'Z') //la letra es X, Y o Z
+                if (Char.ToUpper(NIE[0]) == 'X' || Char.ToUpper(NIE[0]) == 'Y' || Char.ToUpper(NIE[0]) == 'Z') //la letra es X, Y o Z
                 {
                     for (int i = 1; i < 8; i++)
                     {
@@ -798,7 +795,7 @@ namespace CommonsModels
                     break;
                 case 9: Resultado = "I";
                     break;
-                case 10: Resultado = "J";
+                case 0: Resultado = "J";
                     break;
                 default: Resultado = "Z";
                     break;

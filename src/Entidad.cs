@@ -1,0 +1,9 @@
+namespace CommonsModels
+{
+    /// <summary>
+    /// Parent entity of EntidadLinea rows.
+    /// </summary>
+    public class Entidad : TableBase
+    {
+    }
+}

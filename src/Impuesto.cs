@@ -1,0 +1,9 @@
+namespace CommonsModels
+{
+    /// <summary>
+    /// Tax applied to the price of a licence.
+    /// </summary>
+    public class Impuesto : TableBase
+    {
+    }
+}
