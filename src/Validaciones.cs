@@ -377,7 +377,7 @@ namespace CommonsModels
             for (int i = (tRealTarjeta + 1) % 2; i < tRealTarjeta; i += 2)
                 suma += tarjeta[i] - '0';
 
-            if ((suma % 10) == 0) return true;
+            if (tRealTarjeta > 0 && (suma % 10) == 0) return true;
             else return false;
         }
 
@@ -644,7 +644,7 @@ namespace CommonsModels
         public static bool fcnVerificarFormatoNIE(string NIE)
         {
             bool ok = true;
-            if (Char.IsLetter(NIE[0])) //existe letra al inicio
+            if (NIE.Length >= 9 && Char.IsLetter(NIE[0])) //tiene al menos 9 caracteres y existe letra al inicio
             {
                 if (Char.ToUpper(NIE[0]) == 'X' || Char.ToUpper(NIE[0]) == 'Y' || Char.ToUpper(NIE[0]) == 'Z') //la letra es X, Y o Z
                 {

@@ -36,6 +36,7 @@ namespace CommonsModels.Tests
         [InlineData("P0000000J", 2)]
         [InlineData("P0000000Z", 0)]
         [InlineData("I12345674", 0)]
+        [InlineData("X123", 0)]
         public void ClasificaCadaDocumento(string documento, int tipo)
         {
             Assert.Equal(tipo, Validaciones.es_DniCifNie(documento));
