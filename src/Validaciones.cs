@@ -562,9 +562,9 @@ namespace CommonsModels
         public static bool VerificarTodosLosDigitosDni(string DNI)
         {
             bool ok = true;
-            for (int Valor = 0; Valor < 8; Valor++)
+            for (int i = 0; i < 8; i++)
             {
-                if (!Char.IsDigit(DNI[Valor]))
+                if (!Char.IsDigit(DNI[i]))
                     ok = false;
             }
             return ok;
@@ -675,7 +675,7 @@ namespace CommonsModels
         /// <returns></returns>
         public static bool fcnCIFVerificarSiEsCorrecto(string valor)
         {
-            bool ok = false; int cifNUmerico = 0; int pares = 0; int UltimoPar = 0; int digitoControl = 0;
+            bool ok = false; int cifNumerico = 0; int pares = 0; int impares = 0; int digitoControl = 0;
 
             if (valor.Length == 9) //si el CIF tiene los 9 digitos correctos
             {
@@ -689,16 +689,16 @@ namespace CommonsModels
                     {
                         //el cif ha superado las reglas para que sea un CIF existente.
                         //Validaremos en primera instancia si todo el codigo es un numero
-                        if (Int32.TryParse(valor.Substring(1, 7), out cifNUmerico))
+                        if (Int32.TryParse(valor.Substring(1, 7), out cifNumerico))
                         {
                             //para calcular el cif se necesita realizar un cálculo de pares, impares y dígito de control
                             pares = Convert.ToInt16(valor[2].ToString()) + Convert.ToInt16(valor[4].ToString()) + Convert.ToInt16(valor[6].ToString());
 
-                            // Obtenemos el ultimo par
-                            UltimoPar = fcnCIFAjustarNumeroDeDosDigitos(Convert.ToInt16(valor[1].ToString()) * 2) + fcnCIFAjustarNumeroDeDosDigitos(Convert.ToInt16(valor[3].ToString()) * 2) +
+                            // Obtenemos los impares
+                            impares = fcnCIFAjustarNumeroDeDosDigitos(Convert.ToInt16(valor[1].ToString()) * 2) + fcnCIFAjustarNumeroDeDosDigitos(Convert.ToInt16(valor[3].ToString()) * 2) +
                                 fcnCIFAjustarNumeroDeDosDigitos(Convert.ToInt16(valor[5].ToString()) * 2) + fcnCIFAjustarNumeroDeDosDigitos(Convert.ToInt16(valor[7].ToString()) * 2);
 
-                            digitoControl = pares + UltimoPar;
+                            digitoControl = pares + impares;
                             //convertimos el número a un conjunto de caracteres. es para obtener el ultimo numero
                             string tmp = Convert.ToString(digitoControl);
                             //el digito de control real es obtener el último caracter de la cadena.
@@ -770,12 +770,12 @@ namespace CommonsModels
         /// <summary>
         /// Funcion que devuelve la letra que está asociada al dígito de control del cálculo de Luhn.
         /// </summary>
-        /// <param name="CodigoCOntrol"></param>
+        /// <param name="CodigoControl"></param>
         /// <returns></returns>
-        protected static string fcnCIFLetraEquivalenteDigitoControl(int CodigoCOntrol)
+        protected static string fcnCIFLetraEquivalenteDigitoControl(int CodigoControl)
         {
             string Resultado;
-            switch (CodigoCOntrol)
+            switch (CodigoControl)
             {
                 case 1: Resultado = "A";
                     break;
