@@ -17,8 +17,7 @@ namespace CommonsModels
         public ClaimsIdentity GenerateUserIdentity(UserManager<ApplicationUser> manager)
         {
             // Note the authenticationType must match the one defined in CookieAuthenticationOptions.AuthenticationType
-            var userIdentity = manager.CreateIdentity(this, DefaultAuthenticationTypes.ApplicationCookie);
-            return userIdentity;
+            return manager.CreateIdentity(this, DefaultAuthenticationTypes.ApplicationCookie);
         }
 
         /// <summary>

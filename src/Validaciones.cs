@@ -75,8 +75,7 @@ namespace CommonsModels
         public static bool esNumero(string numero)
         {
             Int32 valor;
-            bool esNumero = Int32.TryParse(numero, out valor);
-            return esNumero;
+            return Int32.TryParse(numero, out valor);
         }
         #endregion
         #region EXPRESIONES REGULARES
@@ -277,7 +276,7 @@ namespace CommonsModels
             // current culture, so the outcome depends on thread settings.
             try
             {
-                DateTime dt = DateTime.Parse(inValue.ToString());
+                DateTime.Parse(inValue.ToString());
                 return true;
             }
             catch (Exception)
@@ -351,10 +350,8 @@ namespace CommonsModels
         public static bool es_NumeroTarjeta(string valor)
         {
             /////////////////////////////////////// VARIABLES /////////////////////////////////////////
-            //Convertimos el número de la tarjeta a string para poder usar su tamaño y obtener posiciones
-            string tarjeta = valor.ToString();
             //Tamaño de la tarjeta
-            int tRealTarjeta = tarjeta.Length;
+            int tRealTarjeta = valor.Length;
             //Variables auxiliares
             int calculo; string aux; int suma = 0;
 
@@ -364,7 +361,7 @@ namespace CommonsModels
             {
                 // Doubling a digit gives at most 18, so two characters at most and the digit sum
                 // stays one digit; 7 doubles to 14, which becomes 1+4 = 5.
-                calculo = (tarjeta[i] - '0') * 2;
+                calculo = (valor[i] - '0') * 2;
 
                 if (calculo > 9)
                 {
@@ -375,7 +372,7 @@ namespace CommonsModels
                 suma += calculo;
             }
             for (int i = (tRealTarjeta + 1) % 2; i < tRealTarjeta; i += 2)
-                suma += tarjeta[i] - '0';
+                suma += valor[i] - '0';
 
             if (tRealTarjeta > 0 && (suma % 10) == 0) return true;
             else return false;
@@ -388,26 +385,20 @@ namespace CommonsModels
         /// <returns>true o false (correcto o incorrecto)</returns>
         public static bool es_NumeroDeCuenta(string entidad, string oficina, string control, string noCuenta)
         {
-            //Parámetros de entrada para los algoritmos
-            string clave_entidad = entidad;
-            string codigo_oficina = oficina;
-            string digito_de_control = control;
-            string numero_de_la_cuenta = noCuenta;
-
-            if (clave_entidad == string.Empty || codigo_oficina == string.Empty || digito_de_control == string.Empty || numero_de_la_cuenta == string.Empty)
+            if (entidad == string.Empty || oficina == string.Empty || control == string.Empty || noCuenta == string.Empty)
                 return false;
 
-            if (!(clave_entidad.Length == 4 && codigo_oficina.Length == 4 && digito_de_control.Length == 2) || !(numero_de_la_cuenta.Length == 10))
+            if (!(entidad.Length == 4 && oficina.Length == 4 && control.Length == 2) || !(noCuenta.Length == 10))
                 return false;
 
-            if (!(es_numero(clave_entidad) && es_numero(codigo_oficina) && es_numero(digito_de_control)) || !es_numero(numero_de_la_cuenta))
+            if (!(es_numero(entidad) && es_numero(oficina) && es_numero(control)) || !es_numero(noCuenta))
                 return false;
 
             // The first control digit covers "00"+bank+branch, padded to ten characters; the
             // second covers the account number.
-            if (aux_obtenerDigito("00" + clave_entidad + codigo_oficina) != digito_de_control[0].ToString()
+            if (aux_obtenerDigito("00" + entidad + oficina) != control[0].ToString()
                 ||
-                aux_obtenerDigito(numero_de_la_cuenta) != digito_de_control[1].ToString())
+                aux_obtenerDigito(noCuenta) != control[1].ToString())
             {
                 return false;
             }
